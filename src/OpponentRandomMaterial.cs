@@ -15,6 +15,11 @@ public class OpponentRandomMaterial : MonoBehaviour {
         EventManager.StartRace += startRaceHandler;
     }
 
+    public void OnDestroy()
+    {
+        EventManager.StartRace -= startRaceHandler;
+    }
+
 
     private void startRaceHandler(object sender, StartRaceEventArgs e)
     {

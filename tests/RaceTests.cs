@@ -11,5 +11,6 @@ public class RaceTests {
         }
 
         Assert.AreEqual("Red", Race.Start("Red"));
+        Assert.IsNull(EventManager.StartRace);
     }
 }
